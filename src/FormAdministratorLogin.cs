@@ -201,7 +201,7 @@ namespace calneTro
             StreamWriter swFile = null;
 
             try {
-                fsFile = new FileStream(this.otpFilePath, FileMode.OpenOrCreate, FileAccess.Write);
+                fsFile = new FileStream(this.otpFilePath, FileMode.Create, FileAccess.Write);
                 swFile = new StreamWriter(fsFile); // create StreamWriter object
 
                 swFile.WriteLine(oneTimePassword); // write data at current stream position

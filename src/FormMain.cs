@@ -72,9 +72,14 @@ namespace calneTro
             // visible so someone can log in and set things up.
             if (isThisProgramSetuped && checkBoxHideMainForm.Checked)
             {
-                this.WindowState = FormWindowState.Minimized;
-                this.ShowInTaskbar = false;
-                this.Hide();
+                // The form is shown only after this handler returns, which would undo a Hide() here,
+                // so the hiding waits until the form is up.
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    this.WindowState = FormWindowState.Minimized;
+                    this.ShowInTaskbar = false;
+                    this.Hide();
+                });
             }
         } // End of FormMain_Load()
 
