@@ -73,11 +73,12 @@ namespace calneTro
             if (isThisProgramSetuped && checkBoxHideMainForm.Checked)
             {
                 // The form is shown only after this handler returns, which would undo a Hide() here,
-                // so the hiding waits until the form is up.
+                // so the hiding waits until the form is up. ShowInTaskbar is left alone: a hidden
+                // form has no taskbar button, and under Mono changing it recreates the window, which
+                // hangs inside this handler and loses the window when it is shown again.
                 this.BeginInvoke((MethodInvoker)delegate
                 {
                     this.WindowState = FormWindowState.Minimized;
-                    this.ShowInTaskbar = false;
                     this.Hide();
                 });
             }

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,11 +55,9 @@ namespace calneTro.Tests
                 Type("buttonOK", "textBoxPassword", "wrong")(form);
                 rightsWhileRefused = AdministratorFunctions();
                 Find(form, "textBoxPassword").Text = "secret";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Find(form, "textBoxPassword"), new object[] { new KeyPressEventArgs('\r') });
+                Call(Find(form, "textBoxPassword"), "OnKeyPress", new KeyPressEventArgs('\r'));
             });
-            ((PictureBox)Find(Main, "pictureBoxAdministratorLogin")).GetType()
-                .GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find(Main, "pictureBoxAdministratorLogin"), new object[] { EventArgs.Empty });
+            ClickPicture("pictureBoxAdministratorLogin");
 
             Assert.True(Shown("Please enter password"));
             Assert.True(Shown("does not match to administrator password"));

@@ -52,12 +52,14 @@ namespace calneTro.Tests
         }
 
         [Fact]
-        public void HideMainWindowStartsHidden()
+        public void HideMainWindowStartsHiddenAndTheTrayIconRestores()
         {
             File.WriteAllText(CfgFile, "True;True;09:00:00;17:30:00;True;True;True;True;True;True;True;True\n");
             StartMain();
 
             Assert.True(Pump(() => !Main.Visible, 3));
+            DoubleClickTrayIcon();
+            Assert.True(Pump(() => Main.Visible, 3));
         }
     }
 }

@@ -48,7 +48,7 @@ namespace calneTro.Tests
             }
             if (Main != null && !Main.IsDisposed)
             {
-                Main.GetType().GetMethod("stopThisProgramMandatorily", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Main, null);
+                Call(Main, "stopThisProgramMandatorily");
             }
             timer.Dispose();
             DeleteFiles();
@@ -145,6 +145,18 @@ namespace calneTro.Tests
                 Tool("toolStripButtonTerminateProgram").Enabled, Tool("toolStripButtonClose").Enabled };
         }
 
+        /// <summary>Raises the tray icon's double click, as the user's double click does.</summary>
+        protected void DoubleClickTrayIcon()
+        {
+            Call(Get<NotifyIcon>(Main, "notifyIcon1"), "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+        }
+
+        /// <summary>Clicks a picture box of the main form, as the user's click does.</summary>
+        protected void ClickPicture(string name)
+        {
+            Call(Find(Main, name), "OnClick", EventArgs.Empty);
+        }
+
         protected static Control Find(Form form, string name)
         {
             return form.Controls.Find(name, true).Single();
@@ -158,6 +170,12 @@ namespace calneTro.Tests
         protected static T Get<T>(object target, string field)
         {
             return (T)target.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>Calls a method that the program or the framework keeps to itself.</summary>
+        protected static object Call(object target, string method, params object[] arguments)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, arguments);
         }
 
         private static void Set(object target, string field, object value)
