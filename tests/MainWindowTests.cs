@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -60,7 +61,8 @@ namespace calneTro.Tests
             });
             Tool("toolStripButtonAbout").PerformClick();
 
-            Assert.Contains(Application.ProductVersion, version);
+            // Application.ProductVersion as the program reads it: its own assembly's version.
+            Assert.Contains("Version : " + typeof(FormMain).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion, version);
             Assert.Contains("developer@mail.example", version);
         }
 
