@@ -14,8 +14,6 @@ namespace calneTro
         private System.Windows.Forms.Label labelDeveloper;
         private System.Windows.Forms.Button buttonClose;
 
-        private System.ComponentModel.IContainer components = null;
-
         /// <summary>
         /// 생성자.
         /// </summary>
@@ -33,19 +31,6 @@ namespace calneTro
         private void buttonClose_Click(object sender, System.EventArgs e) {
             this.Close();
         } // buttonClose_Click()
-
-        /// <summary> 
-        /// 사용되는 모든 리소스를 정리합니다.
-        /// </summary>
-        /// <param name="disposing">관리되는 리소스를 삭제해야 하면 true이고, 그렇지 않으면 false입니다.</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null)) {
-                components.Dispose();
-            } // if
-
-            base.Dispose(disposing);
-        } // Dispose()
 
         #region Windows Form 디자이너에서 생성한 코드
         /// <summary> 
