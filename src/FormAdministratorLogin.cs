@@ -20,7 +20,7 @@ namespace calneTro
         private System.Windows.Forms.Button buttonClose;
         private System.Windows.Forms.Label labelMessage;
         private string pwdFilePath = @"\programexecutionblocker.pwd"; // administrator's password file
-        private string otpFilePath = @"\programexecutionblocker.otp"; // last one time password file
+        private string otpFilePath = @"\programexecutionblocker.otp"; // used one time passwords file
         private bool isAdministrator = false;
         private bool didYouForgetPassword = false;
 
@@ -139,7 +139,7 @@ namespace calneTro
         } // isValidPassword()
 
         /// <summary>
-        /// 마지막으로 사용한 one time password인지 check.
+        /// 이미 사용한 one time password인지 check. 사용한 것은 모두 한 줄씩 파일에 남습니다.
         /// </summary>
         private bool isLastOneTimePassword(string oneTimePassword)
         {
@@ -154,7 +154,7 @@ namespace calneTro
 
                 while (!srFile.EndOfStream) {
                     lastOTPString = srFile.ReadLine();
-                    lastTimePassword = lastOTPString;
+                    if (lastOTPString == oneTimePassword) lastTimePassword = lastOTPString; // used before
                     lastOTPCount++;
                 } // while
 
@@ -201,7 +201,7 @@ namespace calneTro
             StreamWriter swFile = null;
 
             try {
-                fsFile = new FileStream(this.otpFilePath, FileMode.Create, FileAccess.Write);
+                fsFile = new FileStream(this.otpFilePath, FileMode.Append, FileAccess.Write);
                 swFile = new StreamWriter(fsFile); // create StreamWriter object
 
                 swFile.WriteLine(oneTimePassword); // write data at current stream position

@@ -105,6 +105,7 @@ namespace calneTro
                     startKey.DeleteValue("solretra DorraNia", false);
                     startKey.SetValue("solretra DorraNia", currentExecutableFile);
                 }
+                startKey.Close();
             }
             catch (Exception e)
             {
@@ -123,7 +124,7 @@ namespace calneTro
         /// Config file layout: the first line holds the semicolon-separated options, and every
         /// later line is one block-list entry. A missing file means the program has not been set
         /// up. The Close button is then enabled, so an unconfigured install can still be exited.
-        /// Any other error closes the form.
+        /// Any other error ends the program.
         /// </summary>
         private void readSetUpFile()
         {
@@ -152,6 +153,7 @@ namespace calneTro
             }
             catch(Exception e)
             {
+                if (streamReader != null) streamReader.Close();
                 if (e.GetType().Name == "FileNotFoundException")
                 {
                     this.isThisProgramSetuped = false;
@@ -160,7 +162,7 @@ namespace calneTro
                 else
 				{
 					MessageBox.Show("파일시스템 오류 File System Error (" + e.GetType() + ":" + e.Message + ")", "오류 Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    this.Close();
+                    this.stopThisProgramMandatorily();
 				}
             }
         } // End of readSetUpFile()
@@ -221,6 +223,7 @@ namespace calneTro
                                     // dismissed, so no further scanning happens while it is open.
                                     proc.Kill();
                                     MessageBox.Show("solretra 프로그램 실행 차단기가 '" + proc.ProcessName + ":" + proc.MainWindowTitle + "' 프로그램 수행을 차단하였습니다. solretra DorraNia blocked the execution of '" + proc.ProcessName + ":" + proc.MainWindowTitle + "' program.", "정보 Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    break; // killed once, even when more entries match
                                 }
                             } // End of foreach (object restrictedItem_loopVariable in listBoxRestrictedPrograms.Items)
                         } // End of foreach (Process proc in processes)
@@ -418,6 +421,7 @@ namespace calneTro
 						{
 							startKey = registryCurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Run", true);
 							startKey.DeleteValue("solretra DorraNia", false);
+							startKey.Close();
 						}
 						catch (Exception ex)
 						{
@@ -470,7 +474,7 @@ namespace calneTro
         {
             Thread.Sleep(1);
             threadMustBeStopped = true;
-            thread.Join();
+            if (thread != null) thread.Join(); // not started yet when the start itself fails
         } // End of stopThreadWithoutErrorMessage()
 
         private void toolStripButtonAbout_Click(object sender, EventArgs e)
@@ -537,11 +541,12 @@ namespace calneTro
 
         /// <summary>
         /// Closing without mandatoryStop only hides the form. Blocking keeps running, administrator
-        /// rights are dropped, and the saved settings are reloaded.
+        /// rights are dropped, and the saved settings are reloaded. Windows shutting down or logging
+        /// off is not held up.
         /// </summary>
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.mandatoryStop == false)
+            if (this.mandatoryStop == false && e.CloseReason != CloseReason.WindowsShutDown)
             {
                 e.Cancel = true;
                 this.isAdministrator = false;

@@ -74,7 +74,9 @@ namespace calneTro
             StreamWriter swFile = null;
 
             try {
-                swFile = new StreamWriter(new FileStream(this.pwdFilePath, FileMode.Create, FileAccess.Write), Encoding.Default);
+                // Windows refuses FileMode.Create on the hidden file, so it is opened and emptied instead.
+                swFile = new StreamWriter(new FileStream(this.pwdFilePath, FileMode.OpenOrCreate, FileAccess.Write), Encoding.Default);
+                swFile.BaseStream.SetLength(0);
 
                 swFile.WriteLine(password); // write data at current stream position
                 swFile.Flush(); // clear buffer

@@ -99,15 +99,16 @@ namespace calneTro.Tests
             Assert.All(AdministratorFunctions(), Assert.True);
             Assert.Empty(Messages);
 
-            // A shorter entry after a longer one, then the same entry again, then one not in the list.
+            // A shorter entry after a longer one, then the same entry again, one not in the list, and the earlier one.
             Fill(Type("buttonOK", "textBoxPassword", "<ONE_TIME_PASSWORD_1>"), form => form.Close(),
-                RefuseThenClose("<ONE_TIME_PASSWORD_1>"), RefuseThenClose("ONE_TIME_PASSWORD"));
+                RefuseThenClose("<ONE_TIME_PASSWORD_1>"), RefuseThenClose("ONE_TIME_PASSWORD"), RefuseThenClose("<ONE_TIME_PASSWORD_10>"));
             Tool("toolStripButtonInitializePassword").PerformClick();
             Assert.Equal("<ONE_TIME_PASSWORD_1>", SavedLine(OtpFile));
             Assert.Empty(Messages);
             Tool("toolStripButtonInitializePassword").PerformClick();
             Tool("toolStripButtonInitializePassword").PerformClick();
-            Assert.Equal(2, Messages.Count(message => message.Contains("one time password is incorrect")));
+            Tool("toolStripButtonInitializePassword").PerformClick();
+            Assert.Equal(3, Messages.Count(message => message.Contains("one time password is incorrect")));
             Assert.Equal("fresh", SavedLine(PwdFile));
         }
     }

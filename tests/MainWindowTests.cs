@@ -98,6 +98,11 @@ namespace calneTro.Tests
 
             DoubleClickTrayIcon();
             Assert.True(Pump(() => Main.Visible, 3));
+
+            // Windows shutting down or logging off closes it.
+            FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+            Call(Main, "FormMain_FormClosing", Main, shutdown);
+            Assert.False(shutdown.Cancel);
         }
     }
 }

@@ -43,12 +43,14 @@ namespace calneTro.Tests
         }
 
         [Fact]
-        public void AMalformedCfgShowsTheFileSystemError()
+        public void AMalformedCfgShowsTheFileSystemErrorOnceAndEnds()
         {
             File.WriteAllText(CfgFile, "False;True;09:00:00\n");
             StartMain();
 
-            Assert.True(Shown("File System Error"));
+            Assert.Single(Messages, message => message.Contains("File System Error"));
+            Assert.True(Main.IsDisposed);
+            Assert.True(Pump(() => !Get<System.Threading.Thread>(Main, "thread").IsAlive, 3));
         }
 
         [Fact]
