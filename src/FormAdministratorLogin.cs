@@ -68,7 +68,7 @@ namespace calneTro
                     if (this.didYouForgetPassword) {
                         this.administratorPasswordChange();
                     } else {
-                        this.button1_Click(sender, null);
+                        this.buttonClose_Click(sender, null);
                     } // if
                 } else {
                     this.buttonOK_Click(sender, null);
@@ -76,7 +76,7 @@ namespace calneTro
             } // if
 
             if (e.KeyChar == (char)Keys.Escape) {
-                this.button1_Click(sender, null);  
+                this.buttonClose_Click(sender, null);  
             } // if
 
         } // textBoxPassword_KeyPress
@@ -87,8 +87,6 @@ namespace calneTro
             string password = null; // record data
 
             StreamReader srFile = null;
-            string pwdStr = null; // password string
-            int pwdCnt = 0; // count of password string array
 
              // 비밀번호 입력 점검
             if (this.textBoxPassword.Text == "") {
@@ -114,9 +112,7 @@ namespace calneTro
                     srFile = new StreamReader(this.pwdFilePath, Encoding.Default); // unicode to default
 
                     while (!srFile.EndOfStream) {
-                        pwdStr = srFile.ReadLine();
-                        password = pwdStr; // assign
-                        pwdCnt++;
+                        password = srFile.ReadLine();
                     } // while
 
                     srFile.Close();
@@ -141,26 +137,24 @@ namespace calneTro
         /// <summary>
         /// 이미 사용한 one time password인지 check. 사용한 것은 모두 한 줄씩 파일에 남습니다.
         /// </summary>
-        private bool isLastOneTimePassword(string oneTimePassword)
+        private bool isUsedOneTimePassword(string oneTimePassword)
         {
-            string lastTimePassword = null;
+            string usedPassword = null;
 
             StreamReader srFile = null;
-            string lastOTPString = null;
-            int lastOTPCount = 0;
+            string otpString = null;
 
             try {
                 srFile = new StreamReader(this.otpFilePath, Encoding.Default);
 
                 while (!srFile.EndOfStream) {
-                    lastOTPString = srFile.ReadLine();
-                    if (lastOTPString == oneTimePassword) lastTimePassword = lastOTPString; // used before
-                    lastOTPCount++;
+                    otpString = srFile.ReadLine();
+                    if (otpString == oneTimePassword) usedPassword = otpString; // used before
                 } // while
 
                 srFile.Close(); // close
 
-                if (oneTimePassword == lastTimePassword) {
+                if (oneTimePassword == usedPassword) {
                     return true; 
                 } else {
                     return false; 
@@ -168,7 +162,7 @@ namespace calneTro
             } catch {
                 return false;
             } // try - catch           
-        } // isLastOneTimePassword()
+        } // isUsedOneTimePassword()
 
         private bool isValidOneTimePassword()
         {
@@ -181,11 +175,11 @@ namespace calneTro
 
             for (passwordCount = 0; passwordCount < arrayPassword.Count(); passwordCount++) {
                 if (this.textBoxPassword.Text == arrayPassword[passwordCount]) {
-                    if (this.isLastOneTimePassword(this.textBoxPassword.Text)) {
+                    if (this.isUsedOneTimePassword(this.textBoxPassword.Text)) {
                         break;
                     } else { // new password
                         validPassword = true;
-                        saveLastOneTimePassword(this.textBoxPassword.Text);
+                        saveUsedOneTimePassword(this.textBoxPassword.Text);
                         break;
                     } // if
                 } // if
@@ -195,7 +189,7 @@ namespace calneTro
             return validPassword;
         } // isValidOneTimePassword()
 
-        private void saveLastOneTimePassword(string oneTimePassword)
+        private void saveUsedOneTimePassword(string oneTimePassword)
         {
             FileStream fsFile = null;
             StreamWriter swFile = null;
@@ -212,7 +206,7 @@ namespace calneTro
                 MessageBox.Show("파일시스템 오류 File System Error (" + ex.GetType() + ":" + ex.Message + ")",
                              "오류 Error", MessageBoxButtons.OK, MessageBoxIcon.Error); // show message
             } // try - catch  
-        } // saveLastOneTimePassword()
+        } // saveUsedOneTimePassword()
 
         private void buttonOK_Click(object sender, System.EventArgs e) {
             if (this.isValidPassword()) {
@@ -239,9 +233,9 @@ namespace calneTro
             this.isAdministrator = form.getIsAdministrator();
         } // administratorPasswordChange()
 
-        private void button1_Click(object sender, System.EventArgs e) {
+        private void buttonClose_Click(object sender, System.EventArgs e) {
             this.Close();
-        } // button1_Click()
+        } // buttonClose_Click()
 
         /// <summary> 
         /// 사용되는 모든 리소스를 정리합니다.
@@ -306,7 +300,7 @@ namespace calneTro
             this.buttonClose.TabIndex = 6;
             this.buttonClose.Text = "닫기 Close";
             this.buttonClose.UseVisualStyleBackColor = true;
-            this.buttonClose.Click += new System.EventHandler(this.button1_Click);
+            this.buttonClose.Click += new System.EventHandler(this.buttonClose_Click);
             // 
             // labelMessage
             // 
