@@ -130,7 +130,6 @@ namespace calneTro
         {
             StreamReader streamReader = null;
             string readLine = null;
-            int listBoxRestrictedProgramsItemsCount = 0;
 
             // The list is cleared first, so rereading after setup or logout replaces entries
             // instead of adding duplicates.
@@ -144,7 +143,6 @@ namespace calneTro
                 {
                     readLine = streamReader.ReadLine();
                     listBoxRestrictedPrograms.Items.Add(readLine);
-                    listBoxRestrictedProgramsItemsCount++;
                 } // End of while
                 streamReader.Close();
                 // This is reached only when the options line and all entries were read without an
@@ -211,9 +209,9 @@ namespace calneTro
                         processes = Process.GetProcesses();
                         foreach (Process proc in processes)
                         {
-                            foreach (object restrictedItem_loopVariable in listBoxRestrictedPrograms.Items)
+                            foreach (object restrictedProgram in listBoxRestrictedPrograms.Items)
                             {
-                                restrictedItem = restrictedItem_loopVariable.ToString();
+                                restrictedItem = restrictedProgram.ToString();
                                 // This is a case-insensitive substring test on both the process
                                 // name and the window title. An entry "note" matches "notepad",
                                 // and an empty entry matches every process.
@@ -225,7 +223,7 @@ namespace calneTro
                                     MessageBox.Show("solretra 프로그램 실행 차단기가 '" + proc.ProcessName + ":" + proc.MainWindowTitle + "' 프로그램 수행을 차단하였습니다. solretra DorraNia blocked the execution of '" + proc.ProcessName + ":" + proc.MainWindowTitle + "' program.", "정보 Information", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                     break; // killed once, even when more entries match
                                 }
-                            } // End of foreach (object restrictedItem_loopVariable in listBoxRestrictedPrograms.Items)
+                            } // End of foreach (object restrictedProgram in listBoxRestrictedPrograms.Items)
                         } // End of foreach (Process proc in processes)
                     } // End of if (isThisBlockTimePeriod())
                 }
@@ -276,21 +274,21 @@ namespace calneTro
                 currentTime = DateTime.Now.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
                 currentDateTime = DateTime.ParseExact(currentTime, "HH:mm:ss", CultureInfo.InvariantCulture);
 
-                string dateTimePicker1Time;
-                DateTime dateTimePicker1;
-                dateTimePicker1Time = this.dateTimePickerFromTime.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
-                dateTimePicker1 = DateTime.ParseExact(dateTimePicker1Time, "HH:mm:ss", CultureInfo.InvariantCulture);
+                string fromTime;
+                DateTime fromDateTime;
+                fromTime = this.dateTimePickerFromTime.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+                fromDateTime = DateTime.ParseExact(fromTime, "HH:mm:ss", CultureInfo.InvariantCulture);
 
-                string dateTimePicker2Time;
-                DateTime dateTimePicker2;
-                dateTimePicker2Time = this.dateTimePickerToTime.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
-                dateTimePicker2 = DateTime.ParseExact(dateTimePicker2Time, "HH:mm:ss", CultureInfo.InvariantCulture);
+                string toTime;
+                DateTime toDateTime;
+                toTime = this.dateTimePickerToTime.Value.ToString("HH:mm:ss", CultureInfo.InvariantCulture);
+                toDateTime = DateTime.ParseExact(toTime, "HH:mm:ss", CultureInfo.InvariantCulture);
 
                 // Both ends of the range are inclusive. A window of 09:00:00 to 17:00:00 blocks
                 // from 09:00:00 through 17:00:00.
-                if (dateTimePicker1 <= dateTimePicker2)
+                if (fromDateTime <= toDateTime)
                 {
-                    if (currentDateTime >= dateTimePicker1 && currentDateTime <= dateTimePicker2)
+                    if (currentDateTime >= fromDateTime && currentDateTime <= toDateTime)
                     {
                         allDayConditionPassed = true;
                     }
@@ -299,7 +297,7 @@ namespace calneTro
                 {
                     // A start later than the end means the window wraps past midnight. For
                     // 22:00:00 to 06:00:00, both 23:30 and 05:00 pass, and 12:00 does not.
-                    if (currentDateTime >= dateTimePicker1 || currentDateTime <= dateTimePicker2)
+                    if (currentDateTime >= fromDateTime || currentDateTime <= toDateTime)
                     {
                         allDayConditionPassed = true;
                     }
