@@ -41,7 +41,7 @@ namespace calneTro
         /// </summary>
         private void FormMain_Load(object sender, EventArgs e)
         {
-            currentExecutableFile = Application.ExecutablePath.ToString();
+            currentExecutableFile = Application.ExecutablePath;
             currentExecutableDirectory = Path.GetDirectoryName(currentExecutableFile);
             // Each path is prefixed only once, here. If this handler ran again, the directory
             // would be added a second time.

@@ -33,7 +33,7 @@ namespace calneTro
 
         private void FormPasswordChange_Load(object sender, EventArgs e)
         {
-            this.currentExecutableFile = Application.ExecutablePath.ToString();
+            this.currentExecutableFile = Application.ExecutablePath;
             this.currentExecutableDirectory = Path.GetDirectoryName(currentExecutableFile);
 
             this.pwdFilePath = this.currentExecutableDirectory + this.pwdFilePath;

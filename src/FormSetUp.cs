@@ -48,7 +48,7 @@ namespace calneTro
 
         private void FormSetUp_Load(object sender, EventArgs e)
         {
-            this.currentExecutableFile = Application.ExecutablePath.ToString();
+            this.currentExecutableFile = Application.ExecutablePath;
             this.currentExecutableDirectory = Path.GetDirectoryName(currentExecutableFile);
 
             this.cfgFilePath = this.currentExecutableDirectory + this.cfgFilePath;
